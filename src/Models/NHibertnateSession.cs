@@ -6,6 +6,8 @@ namespace NHibernateTest.Models
 {
     public class NHibertnateSession
     {
+        private static ISessionFactory factory;
+
         public static ISession OpenSession()
         {               
  
@@ -15,8 +17,8 @@ namespace NHibernateTest.Models
             cfg.Configure(path);
             var mapFilesPath = HttpContext.Current.Server.MapPath("~\\Models\\Employee.hbm.xml");
             cfg.AddFile(mapFilesPath);
-            // Every call rereads both files and builds a new factory.
-            ISessionFactory factory = cfg.BuildSessionFactory();
+            // Every call rereads both files; the factory is built once and kept.
+            factory = factory ?? cfg.BuildSessionFactory();
             return factory.OpenSession();
         }
     }
