@@ -11,14 +11,15 @@ namespace NHibernateTest.Models
         public static ISession OpenSession()
         {               
  
+            if (factory != null) return factory.OpenSession();
             Configuration cfg = new Configuration();
             // Needs a live HTTP request. Outside one, HttpContext.Current is null and this throws.
             var path = HttpContext.Current.Server.MapPath("~\\Models\\hibernate.cfg.xml");
             cfg.Configure(path);
             var mapFilesPath = HttpContext.Current.Server.MapPath("~\\Models\\Employee.hbm.xml");
             cfg.AddFile(mapFilesPath);
-            // Every call rereads both files; the factory is built once and kept.
-            factory = factory ?? cfg.BuildSessionFactory();
+            // The first call reads both files and builds the factory; later calls reuse it.
+            factory = cfg.BuildSessionFactory();
             return factory.OpenSession();
         }
     }
